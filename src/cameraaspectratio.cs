@@ -37,6 +37,7 @@ public class cameraaspectratio : MonoBehaviour{
 					width = tw / WidthScreen;
 					z = (1f - width) / 2f;
 					xRectStart= z;
+					height = 1f;
 			 }
 			
 			Rect rect = default(Rect);
