@@ -13,7 +13,7 @@ public class cameraaspectratio : MonoBehaviour{
             float WidthScreen = Screen.width;
 			float HeightScreen = Screen.height;
 			
-			float WindowAspectRatio = WidthScreen * (targetAspectHeight / targetAspectWidth);
+			float targetHeight = WidthScreen * (targetAspectHeight / targetAspectWidth);
 			
 			float width = 1.0f;
 			float height = 1.0f;
@@ -24,7 +24,7 @@ public class cameraaspectratio : MonoBehaviour{
 			
 			// Fraction of screen height the target shape needs; e.g. 1080x2400 gives 1920/2400 =
 			// 0.8, so bars top and bottom.
-			height = (WindowAspectRatio / HeightScreen) ;
+			height = targetHeight / HeightScreen;
 			
 			// At 1 or below the full width fits; above 1 it would overflow, so height stays 1 and
 			// width shrinks with side bars instead.
